@@ -1,0 +1,10 @@
+#pragma warning disable CS1701, CS1702
+using FR1GCBGQv9toKIJI4s;
+
+internal class AppInitializer
+{
+  static AppInitializer()
+  {
+    Startup.Vl2H0qAs0();
+  }
+}

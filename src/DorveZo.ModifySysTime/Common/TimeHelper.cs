@@ -1,0 +1,48 @@
+#pragma warning disable CS1701, CS1702
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using FR1GCBGQv9toKIJI4s;
+
+namespace DorveZo.ModifySysTime.Common
+{
+  public class TimeHelper
+  {
+    [DllImport("kernel32.dll", EntryPoint = "SetLocalTime")]
+    public static extern bool SetLocalTime(ref TimeHelper.SystemTime sysTime);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool SyncTime(DateTime currentTime)
+    {
+      return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DateTime GetStandardTime()
+    {
+      return default(DateTime);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public TimeHelper()
+    {
+    }
+
+    static TimeHelper()
+    {
+      Startup.Vl2H0qAs0();
+    }
+
+    public struct SystemTime
+    {
+      public ushort wYear;
+      public ushort wMonth;
+      public ushort wDayOfWeek;
+      public ushort wDay;
+      public ushort wHour;
+      public ushort wMinute;
+      public ushort wSecond;
+      public ushort wMiliseconds;
+    }
+  }
+}

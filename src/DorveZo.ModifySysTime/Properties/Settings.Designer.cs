@@ -1,0 +1,37 @@
+#pragma warning disable CS1701, CS1702
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using FR1GCBGQv9toKIJI4s;
+using pNUsGt2ibn6JbUCYI1;
+
+namespace DorveZo.ModifySysTime.Properties
+{
+  [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.5.0.0")]
+  internal sealed class Settings : ApplicationSettingsBase
+  {
+    private static Settings defaultInstance;
+
+    public static Settings Default
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return Settings.defaultInstance;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public Settings()
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static Settings()
+    {
+      Startup.Vl2H0qAs0();
+      GlobalSetup.mtP1BMgzVireN();
+      Settings.defaultInstance = (Settings) SettingsBase.Synchronized((SettingsBase) new Settings());
+    }
+  }
+}
