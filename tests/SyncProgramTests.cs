@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
+using DorveZo.ModifySysTime.Common;
 using Xunit;
 
 namespace ModifySysTime.Tests
@@ -22,11 +25,43 @@ namespace ModifySysTime.Tests
         }
       };
       timer.Start();
-      MethodInfo main = typeof(DorveZo.ModifySysTime.Common.TimeHelper).Assembly.GetType("TimeSync.SyncProgram")
+      MethodInfo main = typeof(TimeHelper).Assembly.GetType("TimeSync.SyncProgram")
         .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
       main.Invoke(null, new object[] { new string[0] });
       timer.Stop();
       Assert.Equal("MessageBoxForm", shown);
+    }
+
+    // Runs the built program as a user does; stubs/libkernel32.so, preloaded, prints each SetLocalTime call.
+    private static string Run(string argument)
+    {
+      ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + typeof(TimeHelper).Assembly.Location + "\" " + argument)
+      {
+        UseShellExecute = false,
+        RedirectStandardOutput = true
+      };
+      using (Process process = Process.Start(start))
+      {
+        Assert.True(process.WaitForExit(60000));
+        return process.StandardOutput.ReadToEnd();
+      }
+    }
+
+    [Fact]
+    public void SecondsMoveTheClockBySoMuch()
+    {
+      DateTime expected = DateTime.Now.AddSeconds(3600);
+      string[] lines = SyncProgramTests.Run("3600").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+      Assert.Single(lines);
+      Assert.StartsWith("SetLocalTime ", lines[0]);
+      DateTime set = DateTime.ParseExact(lines[0].Substring(13), "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+      Assert.InRange(set, expected, expected.AddSeconds(30));
+    }
+
+    [Fact]
+    public void NotANumberChangesNothing()
+    {
+      Assert.DoesNotContain("SetLocalTime", SyncProgramTests.Run("abc"));
     }
   }
 }

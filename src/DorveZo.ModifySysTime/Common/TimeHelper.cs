@@ -14,7 +14,16 @@ namespace DorveZo.ModifySysTime.Common
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool SyncTime(DateTime currentTime)
     {
-      return true;
+      TimeHelper.SystemTime sysTime = new TimeHelper.SystemTime();
+      sysTime.wYear = (ushort) currentTime.Year;
+      sysTime.wMonth = (ushort) currentTime.Month;
+      sysTime.wDayOfWeek = (ushort) currentTime.DayOfWeek;
+      sysTime.wDay = (ushort) currentTime.Day;
+      sysTime.wHour = (ushort) currentTime.Hour;
+      sysTime.wMinute = (ushort) currentTime.Minute;
+      sysTime.wSecond = (ushort) currentTime.Second;
+      sysTime.wMiliseconds = (ushort) currentTime.Millisecond;
+      return TimeHelper.SetLocalTime(ref sysTime);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
