@@ -1,8 +1,10 @@
 #pragma warning disable CS1701, CS1702
 using System;
+using System.Net;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using FR1GCBGQv9toKIJI4s;
+using DorveZo.ModifySysTime.Properties;
 
 namespace DorveZo.ModifySysTime.Common
 {
@@ -29,7 +31,10 @@ namespace DorveZo.ModifySysTime.Common
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DateTime GetStandardTime()
     {
-      return default(DateTime);
+      using (WebResponse response = WebRequest.Create(Settings.Default.StandardTimeUrl).GetResponse())
+      {
+        return DateTime.Parse(response.Headers["Date"]);
+      }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,6 +21,17 @@ namespace DorveZo.ModifySysTime.Properties
       }
     }
 
+    [ApplicationScopedSetting]
+    [DefaultSettingValue("http://www.microsoft.com")]
+    public string StandardTimeUrl
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return (string) this["StandardTimeUrl"];
+      }
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public Settings()
     {
