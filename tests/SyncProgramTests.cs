@@ -11,7 +11,7 @@ namespace ModifySysTime.Tests
   public class SyncProgramTests
   {
     [Fact]
-    public void NoArgumentShowsUsageInMessageBoxAndReturns()
+    public void NoArgumentShowsMessageBoxAndReturns()
     {
       string shown = null;
       Timer timer = new Timer { Interval = 200 };
