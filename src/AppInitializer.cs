@@ -1,4 +1,3 @@
-#pragma warning disable CS1701, CS1702
 using FR1GCBGQv9toKIJI4s;
 
 internal class AppInitializer

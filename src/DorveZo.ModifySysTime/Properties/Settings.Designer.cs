@@ -1,4 +1,3 @@
-#pragma warning disable CS1701, CS1702
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Runtime.CompilerServices;
