@@ -31,24 +31,23 @@ namespace TimeSync
       {
         try
         {
-          bool flag = false;
-          foreach (string str in args)
+          bool hasArgument = false;
+          foreach (string argument in args)
           {
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(argument))
             {
-              flag = true;
-              SyncProgram.SecondsText = str.Split(',')[0];
+              hasArgument = true;
+              SyncProgram.SecondsText = argument.Split(',')[0];
               break;
             }
           }
-          if (flag)
+          if (hasArgument)
           {
-            double result;
-            double.TryParse(SyncProgram.SecondsText, out result);
-            if (result != 0.0)
+            double seconds;
+            double.TryParse(SyncProgram.SecondsText, out seconds);
+            if (seconds != 0.0)
             {
-              DateTime dateTime = DateTime.Now.AddSeconds(result);
-              TimeHelper.SyncTime(dateTime);
+              TimeHelper.SyncTime(DateTime.Now.AddSeconds(seconds));
             }
           }
         }
