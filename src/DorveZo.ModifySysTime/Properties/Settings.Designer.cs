@@ -41,7 +41,7 @@ namespace DorveZo.ModifySysTime.Properties
     {
       Startup.Vl2H0qAs0();
       GlobalSetup.mtP1BMgzVireN();
-      Settings.defaultInstance = (Settings) SettingsBase.Synchronized((SettingsBase) new Settings());
+      Settings.defaultInstance = (Settings) SettingsBase.Synchronized(new Settings());
     }
   }
 }
